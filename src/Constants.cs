@@ -38,7 +38,7 @@ namespace BraviDor.PlusPlusLogoColorPalette
         public const string Code1D = "1D";
         public const string Code2X = "2X";
         public const string Code3X = "3X";
-        public const string LogBoxText = "Logo box ";
+        public const string LogoBoxText = "Logo box ";
         public const string BackgroundText = "Background ";
         public const string AntiAliasingText = "Anti-aliasing";
         public const string ForegroundText = "Foreground";
